@@ -54,7 +54,7 @@ namespace HutongGames.PlayMaker
 		{
 			action.Fsm = this;
 			action.Reset();
-			foreach (var field in typeof(T).GetFields())
+			foreach (var field in action.GetType().GetFields())
 			{
 				if (field.GetValue(action) == null)
 				{
