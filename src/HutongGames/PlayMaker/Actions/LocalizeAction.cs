@@ -46,14 +46,14 @@ namespace HutongGames.PlayMaker.Actions
 		}
 
 		/// <summary>
-		/// Looks up the Localize component once per state entry. If the owner has no Localize
-		/// component, theScript stays null and the copy throws on first access; the
+		/// Looks up the Localize component once per state entry. If the target is missing or has no
+		/// Localize component, theScript stays null and the copy skips quietly; the
 		/// CheckForComponent attribute only warns in the editor.
 		/// </summary>
 		public override void OnEnter()
 		{
 			                var go = Fsm.GetOwnerDefaultTarget(gameObject);
-			                theScript = go.GetComponent(typeof(Localize)) as Localize;
+			                theScript = go != null ? go.GetComponent(typeof(Localize)) as Localize : null;
 
 			// With everyFrame off, the strings are copied once and the action finishes so the
 			// state can move on. With it on, the action never finishes by itself and copies again
@@ -77,9 +77,9 @@ namespace HutongGames.PlayMaker.Actions
 		void DoTheMagic()
 		{
 			// The target is looked up again on every copy, but only to stop when it is missing;
-			// the component reference from OnEnter is still used.
+			// the component reference from OnEnter is still used, and a missing one stops it too.
 			var go = Fsm.GetOwnerDefaultTarget(gameObject);
-			if (go == null) return;
+			if (go == null || theScript == null) return;
 
 			// Each output must be bound to an FSM variable; an unbound output is null and throws
 			// on assignment.

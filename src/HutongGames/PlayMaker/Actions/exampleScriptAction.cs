@@ -39,7 +39,7 @@ namespace HutongGames.PlayMaker.Actions
 		{
 			// Make theScript the referance to our target (the script on the game object we chose)
 			var go = Fsm.GetOwnerDefaultTarget(gameObject);
-			theScript = go.GetComponent(typeof(exampleScript)) as exampleScript;
+			theScript = go != null ? go.GetComponent(typeof(exampleScript)) as exampleScript : null;
 
 			if (!everyFrame.Value)
 			{
@@ -59,10 +59,10 @@ namespace HutongGames.PlayMaker.Actions
 		// Code that runs on every frame.
 		void DoTheMagic()
 		{
-			// A missing target makes the copy skip quietly, but OnEnter has already called
-			// GetComponent on it, so a null target fails there first.
+			// A missing target, or one without the exampleScript found in OnEnter, makes the copy
+			// skip quietly.
 			var go = Fsm.GetOwnerDefaultTarget(gameObject);
-			if (go == null) return;
+			if (go == null || theScript == null) return;
 
 			// Get the data from the other script
 			playerHealth.Value = theScript.health;

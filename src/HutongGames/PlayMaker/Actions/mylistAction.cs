@@ -1265,7 +1265,7 @@ namespace HutongGames.PlayMaker.Actions
 			var go = Fsm.GetOwnerDefaultTarget(gameObject);
 			// The cached component is what DoTheMagic reads from on every later call during this
 			// state. Re-entering the state refreshes it.
-			theScript = go.GetComponent<mylist>();
+			theScript = go != null ? go.GetComponent<mylist>() : null;
 
 			// Only the run-once path copies here. With everyFrame set, nothing is copied on entry,
 			// and the first copy happens on the first OnUpdate after the state is entered.
@@ -1311,10 +1311,10 @@ namespace HutongGames.PlayMaker.Actions
 			// OnEnter. In every-frame mode the target can change while the state is active, and
 			// this lookup reflects that.
 			var go = Fsm.GetOwnerDefaultTarget(gameObject);
-			// When no target object resolves, the method returns before any assignment. Every FSM
-			// variable then keeps whatever value it last held, so a missing target leaves stale
-			// values rather than clearing them.
-			if (go == null)
+			// When no target object resolves, or OnEnter found no mylist component, the method
+			// returns before any assignment. Every FSM variable then keeps whatever value it last
+			// held, so a missing target leaves stale values rather than clearing them.
+			if (go == null || theScript == null)
 			{
 				return;
 			}			
