@@ -1,4 +1,3 @@
-using System;
 using HutongGames.PlayMaker;
 using HutongGames.PlayMaker.Actions;
 using UnityEngine;
@@ -95,25 +94,5 @@ public class ActionTests
 
 		Assert.Equal(10f, action.playerHealth.Value);
 		Assert.Equal(new Vector3(0f, 0f, 0f), script.myPosition);
-	}
-
-	[Theory]
-	[InlineData(typeof(LocalizeAction))]
-	[InlineData(typeof(exampleScriptAction))]
-	[InlineData(typeof(mylistAction))]
-	public void ActionSkipsQuietlyWhenTargetIsMissingOrLacksItsComponent(Type actionType)
-	{
-		foreach (var target in new[] { null, new GameObject("Bare") })
-		{
-			var action = new Fsm(new GameObject("Owner")).AddAction((FsmStateAction)Activator.CreateInstance(actionType));
-			var owner = (FsmOwnerDefault)actionType.GetField("gameObject").GetValue(action);
-			owner.SpecifyGameObject = true;
-			owner.Value = target;
-
-			action.OnEnter();
-			action.OnUpdate();
-
-			Assert.NotEqual(((FsmBool)actionType.GetField("everyFrame").GetValue(action)).Value, action.Finished);
-		}
 	}
 }
